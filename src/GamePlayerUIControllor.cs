@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class GamePlayerUIControllor : MonoBehaviour
+{
+    public static GamePlayerUIControllor Instance;
+
+    void Awake()
+    {
+        Instance = this;
+    }
+}

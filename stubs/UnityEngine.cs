@@ -1,0 +1,46 @@
+// Stand-in for the Unity engine: writes a line where the engine would draw or play.
+using System;
+using System.Reflection;
+using System.Threading.Tasks;
+
+namespace UnityEngine
+{
+    public struct Vector3
+    {
+        public float x, y, z;
+        public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
+    }
+
+    public class Transform
+    {
+        public Vector3 localPosition;
+    }
+
+    public class GameObject
+    {
+        public string name;
+        public Transform transform = new Transform();
+        public GameObject(string name) => this.name = name;
+        public void SetActive(bool value) => Console.WriteLine(name + (value ? " shown" : " hidden"));
+    }
+
+    public class MonoBehaviour
+    {
+        public GameObject gameObject;
+        public Transform transform => gameObject.transform;
+
+        public MonoBehaviour()
+        {
+            gameObject = new GameObject(GetType().Name);
+            GetType().GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
+        }
+
+        public void Invoke(string methodName, float time) =>
+            Task.Delay(TimeSpan.FromSeconds(time)).ContinueWith(_ => GetType().GetMethod(methodName).Invoke(this, null));
+    }
+
+    public class AudioSource : MonoBehaviour
+    {
+        public void Play() => Console.WriteLine("sound");
+    }
+}
