@@ -23,9 +23,9 @@ public class Example
         new GameUIManager { moduleList = { rank } };
         rank.Init();
         rank.Show();
-        Thread.Sleep(6000);
+        rank.Back();
         CarManager.Instance.gameLevelModel = GameLevelModel.Weedout;
         rank.Show();
-        rank.Back();
+        Thread.Sleep(6000);
     }
 }

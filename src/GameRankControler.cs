@@ -38,6 +38,7 @@ public class GameRankControler : UIBoxBase
     public override void Back()
     {
         AudioManger.Instance.PlaySound(AudioManger.SoundName.ButtonClick);
+        this.CancelInvoke();
         this.Hide();
     }
 

@@ -28,6 +28,7 @@ namespace UnityEngine
     {
         public GameObject gameObject;
         public Transform transform => gameObject.transform;
+        int cancels;
 
         public MonoBehaviour()
         {
@@ -36,7 +37,8 @@ namespace UnityEngine
         }
 
         public void Invoke(string methodName, float time) =>
-            Task.Delay(TimeSpan.FromSeconds(time)).ContinueWith(_ => GetType().GetMethod(methodName).Invoke(this, null));
+            Task.Delay((int)(time * 1000)).ContinueWith((_, was) => was.Equals(cancels) ? GetType().GetMethod(methodName).Invoke(this, null) : null, cancels);
+        public void CancelInvoke() => cancels++;
     }
 
     public class AudioSource : MonoBehaviour
